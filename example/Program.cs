@@ -19,8 +19,9 @@ for (var x = 1; x <= 11; x++)
 Send("Start");
 for (var frame = 0; frame < int.Parse(args[2]); frame++)
 {
-    Send("Update");
+    Send("FixedUpdate");
     Component.all.OfType<Collider>().Where(c => Vector3.Distance(c.gameObject.transform.position, ball.transform.position) < 0.5f).ToList().ForEach(c => Send("OnTriggerEnter", c));
+    Send("Update");
 }
 Console.WriteLine($"{ball.transform.position:F1} {camera.transform.position:F1} {food.transform.eulerAngles.Y} {player.score_text.text} {player.last_score.activeSelf}");
 

@@ -12,8 +12,8 @@ public class Player_controller : MonoBehaviour
         
     }
 
-    // Update is called once per frame
-    void Update()
+    // FixedUpdate is called once per physics step
+    void FixedUpdate()
     {
         Player_move();
         if(my_score >= 11)
