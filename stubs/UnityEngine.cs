@@ -6,7 +6,6 @@ public class GameObject
 {
     public Transform transform = new();
     public bool activeSelf = true;
-    public GameObject gameObject => this;
     public T GetComponent<T>() where T : Component => Component.all.OfType<T>().FirstOrDefault(c => c.gameObject == this);
     public void SetActive(bool value) => activeSelf = value;
 }

@@ -9,13 +9,13 @@ public class camera_conrtoller : MonoBehaviour
     void Start()
     {
        // 获取偏移量
-        offset = Player.gameObject.transform.position -  gameObject.transform.position;
+        offset = Player.transform.position -  gameObject.transform.position;
     }
 
     // Update is called once per frame
     void Update()
     {
        // 相机跟随玩家
-        gameObject.transform.position=Player.gameObject.transform.position-offset;
+        gameObject.transform.position=Player.transform.position-offset;
     }
 }
